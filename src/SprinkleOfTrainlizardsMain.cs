@@ -14,9 +14,9 @@ namespace TrainlizardCode
 
         private bool _initialized;
 
-        private void LogInfo(object ex)
+        private void LogInfo(object data)
         {
-            Logger.LogInfo(ex);
+            Logger.LogInfo(data);
         }
 
         public void OnEnable()
